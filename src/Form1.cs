@@ -181,6 +181,7 @@ namespace Mouseclock
                     }
 
                     TrackBar1.Value = Conversions.ToInteger(tb);
+                    TrackBar1_Scroll(TrackBar1, EventArgs.Empty);
                     My.MyProject.Forms.uhr.Show();
                 } else {
                     var writer = My.MyProject.Computer.FileSystem.OpenTextFileWriter("C:\\programme\\DordaDex-Produkte\\Mouseclock\\prg.txt", false);

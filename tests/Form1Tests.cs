@@ -72,6 +72,7 @@ namespace Mouseclock.Tests
             Assert.IsTrue(form.CheckBox3.Checked);
             Assert.IsTrue(form.CheckBox4.Checked);
             Assert.AreEqual(5, form.TrackBar1.Value);
+            Assert.AreEqual(500, form.Timer1.Interval);
             Assert.IsTrue(My.MyProject.Forms.uhr.Visible);
         }
 
