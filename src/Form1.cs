@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -43,15 +42,14 @@ namespace Mouseclock
                 }
                 tb = TrackBar1.Value;
                 var writer = My.MyProject.Computer.FileSystem.OpenTextFileWriter("C:\\programme\\DordaDex-Produkte\\Mouseclock\\prg.txt", false);
-                writer.WriteLine(RuntimeHelpers.GetObjectValue(CB1));
-                writer.WriteLine(RuntimeHelpers.GetObjectValue(CB2));
-                writer.WriteLine(RuntimeHelpers.GetObjectValue(CB3));
-                writer.WriteLine(RuntimeHelpers.GetObjectValue(tb));
-                writer.WriteLine(RuntimeHelpers.GetObjectValue(cb4));
+                writer.WriteLine(CB1);
+                writer.WriteLine(CB2);
+                writer.WriteLine(CB3);
+                writer.WriteLine(tb);
+                writer.WriteLine(cb4);
                 writer.Close();
             } catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                var exc = ex;
                 Interaction.MsgBox("Einstellungen wurden nicht gespeichert, weil ein Fehler aufgetreten ist!", MsgBoxStyle.Critical, null);
                 ProjectData.ClearProjectError();
             }
@@ -64,7 +62,6 @@ namespace Mouseclock
                 Close();
             } catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                var exc = ex;
                 erorr();
                 ProjectData.ClearProjectError();
             }
@@ -112,7 +109,6 @@ namespace Mouseclock
                 Close();
             } catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                var exc = ex;
                 erorr();
                 ProjectData.ClearProjectError();
             }
@@ -140,7 +136,6 @@ namespace Mouseclock
                     writer.Close();
                 } catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
-                    var exc = ex;
                     Interaction.MsgBox("Add Erorr", MsgBoxStyle.Critical, null);
                     ProjectData.ClearProjectError();
                 }
@@ -194,7 +189,6 @@ namespace Mouseclock
                 }
             } catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                var exc = ex;
                 erorr();
                 ProjectData.ClearProjectError();
             }
@@ -305,7 +299,6 @@ namespace Mouseclock
 
             } catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                var exc = ex;
                 erorr();
                 ProjectData.ClearProjectError();
             }
@@ -333,7 +326,6 @@ namespace Mouseclock
                     Timer1.Interval = Conversions.ToInteger("500");
             } catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                var exc = ex;
                 erorr();
                 ProjectData.ClearProjectError();
             }
