@@ -207,27 +207,27 @@ namespace Mouseclock
                         if (Conversions.ToDouble(Label9.Text) == DateTime.Now.Hour) {
                         } else {
                             Farbe1 = (int)Math.Round(Conversion.Int(5f * VBMath.Rnd() + 1f));
-                            if (Farbe1 == Conversions.ToDouble("1"))
+                            if (Farbe1 == 1)
                             {
                                 My.MyProject.Forms.uhr.Label1.ForeColor = Color.AliceBlue;
                             }
 
-                            if (Farbe1 == Conversions.ToDouble("2"))
+                            if (Farbe1 == 2)
                             {
                                 My.MyProject.Forms.uhr.Label1.ForeColor = Color.Red;
                             }
 
-                            if (Farbe1 == Conversions.ToDouble("3"))
+                            if (Farbe1 == 3)
                             {
                                 My.MyProject.Forms.uhr.Label1.ForeColor = Color.Green;
                             }
 
-                            if (Farbe1 == Conversions.ToDouble("4"))
+                            if (Farbe1 == 4)
                             {
                                 My.MyProject.Forms.uhr.Label1.ForeColor = Color.Gold;
                             }
 
-                            if (Farbe1 == Conversions.ToDouble("5"))
+                            if (Farbe1 == 5)
                             {
                                 My.MyProject.Forms.uhr.Label1.ForeColor = Color.Yellow;
                             }
@@ -240,27 +240,27 @@ namespace Mouseclock
                         if (Conversions.ToDouble(Label10.Text) == DateTime.Now.Hour) {
                         } else {
                             Farbe2 = (int)Math.Round(Conversion.Int(5f * VBMath.Rnd() + 1f));
-                            if (Farbe2 == Conversions.ToDouble("1"))
+                            if (Farbe2 == 1)
                             {
                                 My.MyProject.Forms.uhr.BackColor = Color.AliceBlue;
                             }
 
-                            if (Farbe2 == Conversions.ToDouble("2"))
+                            if (Farbe2 == 2)
                             {
                                 My.MyProject.Forms.uhr.BackColor = Color.Red;
                             }
 
-                            if (Farbe2 == Conversions.ToDouble("3"))
+                            if (Farbe2 == 3)
                             {
                                 My.MyProject.Forms.uhr.BackColor = Color.Green;
                             }
 
-                            if (Farbe2 == Conversions.ToDouble("4"))
+                            if (Farbe2 == 4)
                             {
                                 My.MyProject.Forms.uhr.BackColor = Color.Gold;
                             }
 
-                            if (Farbe2 == Conversions.ToDouble("5"))
+                            if (Farbe2 == 5)
                             {
                                 My.MyProject.Forms.uhr.BackColor = Color.Yellow;
                             }
@@ -307,23 +307,23 @@ namespace Mouseclock
         private void TrackBar1_Scroll(object sender, EventArgs e)
         {
             try {
-                if (TrackBar1.Value == Conversions.ToDouble("0"))
-                    Timer1.Interval = Conversions.ToInteger("5000");
+                if (TrackBar1.Value == 0)
+                    Timer1.Interval = 5000;
 
-                if (TrackBar1.Value == Conversions.ToDouble("1"))
-                    Timer1.Interval = Conversions.ToInteger("2500");
+                if (TrackBar1.Value == 1)
+                    Timer1.Interval = 2500;
 
-                if (TrackBar1.Value == Conversions.ToDouble("2"))
-                    Timer1.Interval = Conversions.ToInteger("2000");
+                if (TrackBar1.Value == 2)
+                    Timer1.Interval = 2000;
 
-                if (TrackBar1.Value == Conversions.ToDouble("3"))
-                    Timer1.Interval = Conversions.ToInteger("1500");
+                if (TrackBar1.Value == 3)
+                    Timer1.Interval = 1500;
 
-                if (TrackBar1.Value == Conversions.ToDouble("4"))
-                    Timer1.Interval = Conversions.ToInteger("1000");
+                if (TrackBar1.Value == 4)
+                    Timer1.Interval = 1000;
 
-                if (TrackBar1.Value == Conversions.ToDouble("5"))
-                    Timer1.Interval = Conversions.ToInteger("500");
+                if (TrackBar1.Value == 5)
+                    Timer1.Interval = 500;
             } catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
                 erorr();
